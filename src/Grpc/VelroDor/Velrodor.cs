@@ -25,8 +25,8 @@ internal sealed class ModAccFetchCompositeMagnitudeAndPhaseErrorResponse : pb::I
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     // This index into the file descriptor's message list must match this message's position there.
-    // The request that follows uses 282.
-    get { return global::NationalInstruments.Grpc.VelroDor.VelrodorReflection.Descriptor.MessageTypes[281]; }
+    // The request that follows uses 222.
+    get { return global::NationalInstruments.Grpc.VelroDor.VelrodorReflection.Descriptor.MessageTypes[221]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -313,7 +313,7 @@ internal sealed class ModAccFetchCompositeMagnitudeAndPhaseErrorArrayRequest : p
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::NationalInstruments.Grpc.VelroDor.VelrodorReflection.Descriptor.MessageTypes[282]; }
+    get { return global::NationalInstruments.Grpc.VelroDor.VelrodorReflection.Descriptor.MessageTypes[222]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

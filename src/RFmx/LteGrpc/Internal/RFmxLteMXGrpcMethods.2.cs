@@ -2,12 +2,9 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
 {
     using System;
     using NationalInstruments;
-    using NationalInstruments.Internal;
-    using NationalInstruments.RFmx.InstrMX.Grpc.Internal;
     using NationalInstruments.RFmx.InstrGrpc.Internal;
     using Google.Protobuf;
     using Google.Protobuf.WellKnownTypes;
-    using Grpc.Core;
 
     internal static partial class RFmxLteMXGrpcMethods
     {

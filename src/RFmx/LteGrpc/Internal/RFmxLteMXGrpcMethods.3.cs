@@ -1,5 +1,4 @@
 using Grpc.Core;
-using NationalInstruments.Restricted;
 using System;
 using NationalInstruments.Grpc.VelroDor;
 

@@ -1,5 +1,3 @@
-using NationalInstruments.RFmx.InstrMX;
-
 namespace NationalInstruments.RFmx.LteGrpc.Internal
 {
 	/// <summary>
@@ -10,7 +8,7 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
 	/// from the call itself, and in that case no out parameter is assigned and no status is
 	/// returned.
 	/// </summary>
-	internal static class RFmxLteMXGrpcMethods
+	internal static partial class RFmxLteMXGrpcMethods
 	{
 		/// <summary>
 		/// Returns the service status unchanged. The out values are copied even when the status

@@ -430,5 +430,32 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
       return response.Status;
     }
     #endregion
+
+    #region Conversions
+    /// <summary>
+    /// Turns the reply's complex numbers into ComplexSingle values, keeping their order.
+    /// </summary>
+    internal static System.Collections.Generic.IEnumerable<ComplexSingle> ToComplexSingle(RepeatedField<Grpc.Device.NIComplexNumberF32> values)
+    {
+      return values.Select(value => new ComplexSingle(value.Real, value.Imaginary));
+    }
+
+    /// <summary>
+    /// Turns the caller's samples into the request's complex numbers, keeping their order. Select
+    /// checks its source at once, so a null array throws ArgumentNullException before any call.
+    /// </summary>
+    internal static System.Collections.Generic.IEnumerable<Grpc.Device.NIComplexNumberF32> ToNIComplexNumberF32(ComplexSingle[] values)
+    {
+      return values.Select(value => new Grpc.Device.NIComplexNumberF32 { Real = value.Real, Imaginary = value.Imaginary });
+    }
+
+    /// <summary>
+    /// Narrows each int of the reply to an sbyte.
+    /// </summary>
+    internal static System.Collections.Generic.IEnumerable<sbyte> ToSbyte(RepeatedField<int> values)
+    {
+      return values.Select(value => (sbyte)value);
+    }
+    #endregion
   }
 }

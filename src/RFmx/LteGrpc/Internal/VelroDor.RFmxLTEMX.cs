@@ -153,7 +153,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 
             };
         // The status is returned directly. A tone offset that is valid for one spacing but not the
-        // other can only be detected here.
+        // other is detected by the service, which reports it through this status.
         var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNPUSCHTones(request);
         return response.Status;
     }
