@@ -127,6 +127,14 @@ namespace NationalInstruments.RFmx.LteGrpc.Tests
             Assert.Equal(("iq", -1e-3, 1e-6, 1), (iq.ResultName, iq.X0, iq.Dx, iq.Reset));
             Assert.Equal(new[] { 1f, -2f, 3f, -4f, 5f, -6f }, System.Linq.Enumerable.SelectMany(iq.Iq, point => new[] { point.Real, point.Imaginary }));
 
+            // One 10 ms frame of two carriers at 61.44 MS/s: about 7 MB on the wire.
+            var frame = new ComplexSingle[614400];
+            System.Array.Fill(frame, new ComplexSingle(0.5f, -0.5f));
+            frame[^1] = new ComplexSingle(7, -8);
+            Assert.Equal(0, AnalyzeIQ1Waveform(session, "signal1", "frame", 0, 1 / 61.44e6, frame, true, 0));
+            var whole = standIn.Received<AnalyzeIQ1WaveformRequest>("AnalyzeIQ1Waveform").Iq;
+            Assert.Equal((614400, 7f, -8f), (whole.Count, whole[^1].Real, whole[^1].Imaginary));
+
             Assert.Equal(0, AnalyzeSpectrum1Waveform(session, "signal1", "spectrum", 1.9e9, 15e3, new[] { -30f, -20f, -10f }, false, 0));
             var spectrum = standIn.Received<AnalyzeSpectrum1WaveformRequest>("AnalyzeSpectrum1Waveform");
             Assert.Equal(("spectrum", 1.9e9, 15e3, 0), (spectrum.ResultName, spectrum.X0, spectrum.Dx, spectrum.Reset));

@@ -39,7 +39,7 @@ namespace InstrumentServer
             var builder = WebApplication.CreateBuilder(args);
             builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning).AddFilter("Grpc", LogLevel.Warning);
             builder.WebHost.ConfigureKestrel(kestrel => kestrel.ConfigureEndpointDefaults(listen => listen.Protocols = HttpProtocols.Http2));
-            builder.Services.AddGrpc();
+            builder.Services.AddGrpc(options => options.MaxReceiveMessageSize = null);
             builder.Services.AddSingleton<StandInService>();
             builder.Services.AddSingleton<IServiceMethodProvider<StandInService>, MethodProvider>();
             var app = builder.Build();
