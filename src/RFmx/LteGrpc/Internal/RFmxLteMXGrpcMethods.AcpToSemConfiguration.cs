@@ -19,7 +19,7 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
             // Generated protobuf string setters reject null, so a null selectorString throws
             // ArgumentNullException while the request is being built. An empty string is passed
             // through and interpreted by the service.
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ACPCfgNumberOfGSMOffsetsRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ACPCfgNumberOfGSMOffsetsRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
@@ -29,21 +29,21 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
             // returning the Status field of the reply. A negative or nonzero status is a
             // service-side result and is handed back unchanged; nothing here throws on it.
             // Transport failures surface from Grpc.Core as RpcException instead of a status code.
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ACPCfgNumberOfGSMOffsets(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ACPCfgNumberOfGSMOffsets(request).Status;
         }
         internal static int ACPCfgNumberOfUTRAOffsets(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int numberOfUtraOffsets)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ACPCfgNumberOfUTRAOffsetsRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ACPCfgNumberOfUTRAOffsetsRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 NumberOfUtraOffsets = numberOfUtraOffsets
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ACPCfgNumberOfUTRAOffsets(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ACPCfgNumberOfUTRAOffsets(request).Status;
         }
         internal static int ACPCfgRBWFilter(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int rbwAuto, double rbw, int rbwFilterType)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ACPCfgRBWFilterRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ACPCfgRBWFilterRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
@@ -51,43 +51,43 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
                 Rbw = rbw,
                 RbwFilterTypeRaw = rbwFilterType
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ACPCfgRBWFilter(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ACPCfgRBWFilter(request).Status;
         }
         internal static int ACPCfgSweepTime(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int sweepTimeAuto, double sweepTimeInterval)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ACPCfgSweepTimeRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ACPCfgSweepTimeRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 SweepTimeAutoRaw = sweepTimeAuto,
                 SweepTimeInterval = sweepTimeInterval
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ACPCfgSweepTime(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ACPCfgSweepTime(request).Status;
         }
         internal static int ACPCfgUTRAAndEUTRAOffsets(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int numberOfUtraOffsets, int numberOfEutraOffsets)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ACPCfgUTRAAndEUTRAOffsetsRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ACPCfgUTRAAndEUTRAOffsetsRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 NumberOfUtraOffsets = numberOfUtraOffsets,
                 NumberOfEutraOffsets = numberOfEutraOffsets
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ACPCfgUTRAAndEUTRAOffsets(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ACPCfgUTRAAndEUTRAOffsets(request).Status;
         }
         internal static int ACPCfgPowerUnits(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int powerUnits)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ACPCfgPowerUnitsRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ACPCfgPowerUnitsRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 PowerUnitsRaw = powerUnits
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ACPCfgPowerUnits(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ACPCfgPowerUnits(request).Status;
         }
         internal static int CHPCfgAveraging(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int averagingEnabled, int averagingCount, int averagingType)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.CHPCfgAveragingRequest
+            var request = new NationalInstruments.Grpc.VelroDor.CHPCfgAveragingRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
@@ -95,21 +95,21 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
                 AveragingCount = averagingCount,
                 AveragingTypeRaw = averagingType
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CHPCfgAveraging(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CHPCfgAveraging(request).Status;
         }
         internal static int CHPCfgIntegrationBandwidthType(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int integrationBandwidthType)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.CHPCfgIntegrationBandwidthTypeRequest
+            var request = new NationalInstruments.Grpc.VelroDor.CHPCfgIntegrationBandwidthTypeRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 IntegrationBandwidthTypeRaw = integrationBandwidthType
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CHPCfgIntegrationBandwidthType(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CHPCfgIntegrationBandwidthType(request).Status;
         }
         internal static int CHPCfgRBWFilter(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int rbwAuto, double rbw, int rbwFilterType)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.CHPCfgRBWFilterRequest
+            var request = new NationalInstruments.Grpc.VelroDor.CHPCfgRBWFilterRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
@@ -117,65 +117,65 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
                 Rbw = rbw,
                 RbwFilterTypeRaw = rbwFilterType
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CHPCfgRBWFilter(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CHPCfgRBWFilter(request).Status;
         }
         internal static int CHPCfgSweepTime(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int sweepTimeAuto, double sweepTimeInterval)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.CHPCfgSweepTimeRequest
+            var request = new NationalInstruments.Grpc.VelroDor.CHPCfgSweepTimeRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 SweepTimeAutoRaw = sweepTimeAuto,
                 SweepTimeInterval = sweepTimeInterval
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CHPCfgSweepTime(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CHPCfgSweepTime(request).Status;
         }
         internal static int ModAccCfgAveraging(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int averagingEnabled, int averagingCount)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ModAccCfgAveragingRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ModAccCfgAveragingRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 AveragingEnabledRaw = averagingEnabled,
                 AveragingCount = averagingCount
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgAveraging(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgAveraging(request).Status;
         }
         internal static int ModAccCfgCommonClockSourceEnabled(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int commonClockSourceEnabled)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ModAccCfgCommonClockSourceEnabledRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ModAccCfgCommonClockSourceEnabledRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 CommonClockSourceEnabledRaw = commonClockSourceEnabled
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgCommonClockSourceEnabled(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgCommonClockSourceEnabled(request).Status;
         }
         internal static int ModAccCfgEVMUnit(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int evmUnit)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ModAccCfgEVMUnitRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ModAccCfgEVMUnitRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 EvmUnitRaw = evmUnit
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgEVMUnit(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgEVMUnit(request).Status;
         }
         internal static int ModAccCfgFFTWindowOffset(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, double fftWindowOffset)
         {
             // This sets only the offset. ModAccCfgFFTWindowPosition below sends type, offset and
             // length together in one request.
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ModAccCfgFFTWindowOffsetRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ModAccCfgFFTWindowOffsetRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 FftWindowOffset = fftWindowOffset
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgFFTWindowOffset(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgFFTWindowOffset(request).Status;
         }
         internal static int ModAccCfgFFTWindowPosition(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int fftWindowType, double fftWindowOffset, double fftWindowLength)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ModAccCfgFFTWindowPositionRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ModAccCfgFFTWindowPositionRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
@@ -183,21 +183,21 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
                 FftWindowOffset = fftWindowOffset,
                 FftWindowLength = fftWindowLength
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgFFTWindowPosition(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgFFTWindowPosition(request).Status;
         }
         internal static int ModAccCfgInBandEmissionMaskType(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int inBandEmissionMaskType)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ModAccCfgInBandEmissionMaskTypeRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ModAccCfgInBandEmissionMaskTypeRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 InBandEmissionMaskTypeRaw = inBandEmissionMaskType
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgInBandEmissionMaskType(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgInBandEmissionMaskType(request).Status;
         }
         internal static int ModAccCfgSynchronizationModeAndInterval(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int synchronizationMode, int measurementOffset, int measurementLength)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.ModAccCfgSynchronizationModeAndIntervalRequest
+            var request = new NationalInstruments.Grpc.VelroDor.ModAccCfgSynchronizationModeAndIntervalRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
@@ -205,11 +205,11 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
                 MeasurementOffset = measurementOffset,
                 MeasurementLength = measurementLength
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgSynchronizationModeAndInterval(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().ModAccCfgSynchronizationModeAndInterval(request).Status;
         }
         internal static int OBWCfgAveraging(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int averagingEnabled, int averagingCount, int averagingType)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.OBWCfgAveragingRequest
+            var request = new NationalInstruments.Grpc.VelroDor.OBWCfgAveragingRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
@@ -217,11 +217,11 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
                 AveragingCount = averagingCount,
                 AveragingTypeRaw = averagingType
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().OBWCfgAveraging(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().OBWCfgAveraging(request).Status;
         }
         internal static int OBWCfgRBWFilter(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int rbwAuto, double rbw, int rbwFilterType)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.OBWCfgRBWFilterRequest
+            var request = new NationalInstruments.Grpc.VelroDor.OBWCfgRBWFilterRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
@@ -229,22 +229,22 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
                 Rbw = rbw,
                 RbwFilterTypeRaw = rbwFilterType
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().OBWCfgRBWFilter(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().OBWCfgRBWFilter(request).Status;
         }
         internal static int OBWCfgSweepTime(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int sweepTimeAuto, double sweepTimeInterval)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.OBWCfgSweepTimeRequest
+            var request = new NationalInstruments.Grpc.VelroDor.OBWCfgSweepTimeRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 SweepTimeAutoRaw = sweepTimeAuto,
                 SweepTimeInterval = sweepTimeInterval
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().OBWCfgSweepTime(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().OBWCfgSweepTime(request).Status;
         }
         internal static int SEMCfgAveraging(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int averagingEnabled, int averagingCount, int averagingType)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.SEMCfgAveragingRequest
+            var request = new NationalInstruments.Grpc.VelroDor.SEMCfgAveragingRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
@@ -252,31 +252,31 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
                 AveragingCount = averagingCount,
                 AveragingTypeRaw = averagingType
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgAveraging(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgAveraging(request).Status;
         }
         internal static int SEMCfgComponentCarrierMaximumOutputPowerArray(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, double[] componentCarrierMaximumOutputPower)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.SEMCfgComponentCarrierMaximumOutputPowerArrayRequest
+            var request = new NationalInstruments.Grpc.VelroDor.SEMCfgComponentCarrierMaximumOutputPowerArrayRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 ComponentCarrierMaximumOutputPower = {componentCarrierMaximumOutputPower}
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgComponentCarrierMaximumOutputPowerArray(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgComponentCarrierMaximumOutputPowerArray(request).Status;
         }
         internal static int SEMCfgComponentCarrierMaximumOutputPower(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, double componentCarrierMaximumOutputPower)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.SEMCfgComponentCarrierMaximumOutputPowerRequest
+            var request = new NationalInstruments.Grpc.VelroDor.SEMCfgComponentCarrierMaximumOutputPowerRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 ComponentCarrierMaximumOutputPower = componentCarrierMaximumOutputPower
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgComponentCarrierMaximumOutputPower(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgComponentCarrierMaximumOutputPower(request).Status;
         }
         internal static int SEMCfgDownlinkMask(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int downlinkMaskType, double deltaFMaximum, double aggregatedMaximumPower)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.SEMCfgDownlinkMaskRequest
+            var request = new NationalInstruments.Grpc.VelroDor.SEMCfgDownlinkMaskRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
@@ -284,63 +284,63 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
                 DeltaFMaximum = deltaFMaximum,
                 AggregatedMaximumPower = aggregatedMaximumPower
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgDownlinkMask(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgDownlinkMask(request).Status;
         }
         internal static int SEMCfgNumberOfOffsets(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int numberOfOffsets)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.SEMCfgNumberOfOffsetsRequest
+            var request = new NationalInstruments.Grpc.VelroDor.SEMCfgNumberOfOffsetsRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 NumberOfOffsets = numberOfOffsets
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgNumberOfOffsets(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgNumberOfOffsets(request).Status;
         }
         internal static int SEMCfgOffsetAbsoluteLimitArray(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, double[] offsetAbsoluteLimitStart, double[] offsetAbsoluteLimitStop)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.SEMCfgOffsetAbsoluteLimitArrayRequest
+            var request = new NationalInstruments.Grpc.VelroDor.SEMCfgOffsetAbsoluteLimitArrayRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 OffsetAbsoluteLimitStart = {offsetAbsoluteLimitStart},
                 OffsetAbsoluteLimitStop = {offsetAbsoluteLimitStop}
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgOffsetAbsoluteLimitArray(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgOffsetAbsoluteLimitArray(request).Status;
         }
         internal static int SEMCfgOffsetAbsoluteLimit(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, double offsetAbsoluteLimitStart, double offsetAbsoluteLimitStop)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.SEMCfgOffsetAbsoluteLimitRequest
+            var request = new NationalInstruments.Grpc.VelroDor.SEMCfgOffsetAbsoluteLimitRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 OffsetAbsoluteLimitStart = offsetAbsoluteLimitStart,
                 OffsetAbsoluteLimitStop = offsetAbsoluteLimitStop
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgOffsetAbsoluteLimit(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgOffsetAbsoluteLimit(request).Status;
         }
         internal static int SEMCfgOffsetBandwidthIntegralArray(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int[] offsetBandwidthIntegral)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.SEMCfgOffsetBandwidthIntegralArrayRequest
+            var request = new NationalInstruments.Grpc.VelroDor.SEMCfgOffsetBandwidthIntegralArrayRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 OffsetBandwidthIntegral = {offsetBandwidthIntegral}
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgOffsetBandwidthIntegralArray(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgOffsetBandwidthIntegralArray(request).Status;
         }
         internal static int SEMCfgOffsetBandwidthIntegral(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int offsetBandwidthIntegral)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.SEMCfgOffsetBandwidthIntegralRequest
+            var request = new NationalInstruments.Grpc.VelroDor.SEMCfgOffsetBandwidthIntegralRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 OffsetBandwidthIntegral = offsetBandwidthIntegral
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgOffsetBandwidthIntegral(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgOffsetBandwidthIntegral(request).Status;
         }
         internal static int SEMCfgOffsetFrequencyArray(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, double[] offsetStartFrequency, double[] offsetStopFrequency, int[] offsetSideband)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.SEMCfgOffsetFrequencyArrayRequest
+            var request = new NationalInstruments.Grpc.VelroDor.SEMCfgOffsetFrequencyArrayRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
@@ -348,11 +348,11 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
                 OffsetStopFrequency = {offsetStopFrequency},
                 OffsetSideband = {Array.ConvertAll<int, NationalInstruments.Grpc.VelroDor.SemOffsetSideband>(offsetSideband, value => (NationalInstruments.Grpc.VelroDor.SemOffsetSideband)value)}
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgOffsetFrequencyArray(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgOffsetFrequencyArray(request).Status;
         }
         internal static int SEMCfgOffsetFrequency(NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, double offsetStartFrequency, double offsetStopFrequency, int offsetSideband)
         {
-            var apiMetadata = new NationalInstruments.Grpc.VelroDor.SEMCfgOffsetFrequencyRequest
+            var request = new NationalInstruments.Grpc.VelroDor.SEMCfgOffsetFrequencyRequest
             {
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
@@ -360,7 +360,7 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
                 OffsetStopFrequency = offsetStopFrequency,
                 OffsetSidebandRaw = offsetSideband
             };
-            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgOffsetFrequency(apiMetadata).Status;
+            return sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().SEMCfgOffsetFrequency(request).Status;
         }
     }
 }

@@ -336,9 +336,9 @@ internal static partial class RFmxLteMXGrpcMethods
     /// <param name="sessionInfo">Specifies an instance of the class which has necessary properties to make a gRPC request.</param> 
     /// <param name="selectorString">Specifies a selector string. Empty string or "" can be specified to use the default signal name if it is a single carrier.</param>
     /// <param name="cw0ModulationType">Specifies the modulation type of the first codeword.</param>
-    /// <param name="recourceBlockAllocation">Specifies the PRB allocation.</param>
+    /// <param name="resourceBlockAllocation">Specifies the PRB allocation.</param>
     /// <param name="power">Specifies the PDSCH power of this logical channel in dB and is the relative power of this channel when compared to cell specific power.</param>
-    internal static int CfgPDSCH(global::NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int cw0ModulationType, string recourceBlockAllocation, double power)
+    internal static int CfgPDSCH(global::NationalInstruments.RFmx.InstrGrpc.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int cw0ModulationType, string resourceBlockAllocation, double power)
     {
             // The modulation type goes into a Raw field, so any int reaches the service. The
             // allocation string is copied verbatim and is not parsed here.
@@ -346,7 +346,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 Instrument = sessionInfo.Session,
                 SelectorString = selectorString,
                 Cw0ModulationTypeRaw = cw0ModulationType,
-                ResourceBlockAllocation = recourceBlockAllocation,
+                ResourceBlockAllocation = resourceBlockAllocation,
                 Power = power,
                 
             };

@@ -383,15 +383,14 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
         }
 
         /// <summary>
-        /// Unlike the other wrappers, the string passed in is placed in SignalName, not
-        /// SelectorString.
+        /// Unlike the other wrappers, this call takes a signal name, not a selector string.
         /// </summary>
-        internal static int CreateSignalConfiguration(RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString)
+        internal static int CreateSignalConfiguration(RFmxInstrMXGrpcSessionInfo sessionInfo, string signalName)
         {
             CreateSignalConfigurationRequest request = new CreateSignalConfigurationRequest
             {
                 Instrument = sessionInfo.Session,
-                SignalName = selectorString,
+                SignalName = signalName,
             };
 
             return sessionInfo.GrpcConnection.GetClient<VelroDor.VelroDorClient>().CreateSignalConfiguration(request).Status;
