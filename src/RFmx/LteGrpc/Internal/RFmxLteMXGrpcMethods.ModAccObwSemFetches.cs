@@ -485,12 +485,11 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
 			var response = sessionInfo.GrpcConnection
 				.GetClient<NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>()
 				.SEMFetchLowerOffsetMargin(request);
-			// The response carries the measurement status as a raw numeric field, and it is cast
-			// straight to int with no mapping or range check. Any value the service sends,
-			// including one this client has no name for, reaches the caller unchanged. Keep the
-			// cast on the raw field rather than an enum-typed property, so that unknown values are
-			// not lost.
-			measurementStatus = (int)response.MeasurementStatusRaw;
+			// The response carries the measurement status as a raw int field, and it is copied
+			// with no mapping or range check. Any value the service sends, including one this
+			// client has no name for, reaches the caller unchanged. Keep reading the raw field
+			// rather than an enum-typed property, so that unknown values are not lost.
+			measurementStatus = response.MeasurementStatusRaw;
 			margin = response.Margin;
 			marginFrequency = response.MarginFrequency;
 			marginAbsolutePower = response.MarginAbsolutePower;

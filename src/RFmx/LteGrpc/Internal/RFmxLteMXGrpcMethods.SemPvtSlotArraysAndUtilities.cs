@@ -176,8 +176,7 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
         internal static int SendSoftwareEdgeTrigger(RFmxInstrMXGrpcSessionInfo sessionInfo)
         {
             var request = new SendSoftwareEdgeTriggerRequest { Instrument = sessionInfo.Session };
-            var response = sessionInfo.GrpcConnection.GetClient<VelroDor.VelroDorClient>().SendSoftwareEdgeTrigger(request);
-            return response.Status;
+            return sessionInfo.GrpcConnection.GetClient<VelroDor.VelroDorClient>().SendSoftwareEdgeTrigger(request).Status;
         }
         internal static int ResetAttribute(RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int attributeIdentifier)
         {
@@ -185,8 +184,7 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
             // In C#, a value with no matching member still casts without error, so the remote
             // service receives whatever number the caller passed.
             var request = new ResetAttributeRequest { Instrument = sessionInfo.Session, SelectorString = selectorString, AttributeId = (VelroDorAttribute) attributeIdentifier };
-            var response = sessionInfo.GrpcConnection.GetClient<VelroDor.VelroDorClient>().ResetAttribute(request);
-            return response.Status;
+            return sessionInfo.GrpcConnection.GetClient<VelroDor.VelroDorClient>().ResetAttribute(request).Status;
         }
 
         /// <summary>
@@ -209,15 +207,13 @@ namespace NationalInstruments.RFmx.LteGrpc.Internal
             // Each of the three integer flags is cast to its own generated enum type. As with
             // ResetAttribute, an integer outside the defined members is sent unchanged.
             var request = new CfgDownlinkAutoChannelDetectionRequest { Instrument = sessionInfo.Session, SelectorString = selectorString, AutoPdschChannelDetectionEnabled = (AutoPdschChannelDetectionEnabled) autoPdschChannelDetectionEnabled, AutoControlChannelPowerDetectionEnabled = (AutoControlChannelPowerDetectionEnabled) autoControlChannelPowerDetectionEnabled, AutoPcfichCfiDetectionEnabled = (AutoPcfichCfiDetectionEnabled) autoPcfichCfiDetectionEnabled };
-            var response = sessionInfo.GrpcConnection.GetClient<VelroDor.VelroDorClient>().CfgDownlinkAutoChannelDetection(request);
-            return response.Status;
+            return sessionInfo.GrpcConnection.GetClient<VelroDor.VelroDorClient>().CfgDownlinkAutoChannelDetection(request).Status;
         }
 
         internal static int ClearNoiseCalibrationDatabase(RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString)
         {
             var request = new ClearNoiseCalibrationDatabaseRequest { Instrument = sessionInfo.Session, SelectorString = selectorString };
-            var response = sessionInfo.GrpcConnection.GetClient<VelroDor.VelroDorClient>().ClearNoiseCalibrationDatabase(request);
-            return response.Status;
+            return sessionInfo.GrpcConnection.GetClient<VelroDor.VelroDorClient>().ClearNoiseCalibrationDatabase(request).Status;
         }
 
         internal static int AcpValidateNoiseCalibrationData(RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, out int noiseCalibrationDataValid)

@@ -24,10 +24,9 @@ internal static partial class RFmxLteMXGrpcMethods
         // The gRPC call is blocking and runs before anything is returned. Transport or server
         // failures surface as exceptions from the call, not as a status code, so this method then
         // returns nothing.
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgLinkDirection(request);
         // The service's status code is returned unchanged and is not checked here. Callers must
         // inspect it, because no exception is raised for a nonzero status.
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgLinkDirection(request).Status;
     }
 
     /// <summary>
@@ -50,8 +49,7 @@ internal static partial class RFmxLteMXGrpcMethods
             };
         // The status is the only failure signal for this configuration. An invalid cell ID or
         // spacing is reported by the service, not rejected locally.
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNBIoTComponentCarrier(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNBIoTComponentCarrier(request).Status;
     }
 
     /// <summary>
@@ -80,8 +78,7 @@ internal static partial class RFmxLteMXGrpcMethods
             };
         // All five DMRS values travel in one request, so they are applied together or reported
         // together through the single status.
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNPUSCHDMRS(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNPUSCHDMRS(request).Status;
     }
 
     /// <summary>
@@ -100,8 +97,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 Format = format,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNPUSCHFormat(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNPUSCHFormat(request).Status;
     }
 
     /// <summary>
@@ -120,8 +116,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 StartingSlot = startingSlot,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNPUSCHStartingSlot(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNPUSCHStartingSlot(request).Status;
     }
 
     /// <summary>
@@ -154,8 +149,7 @@ internal static partial class RFmxLteMXGrpcMethods
             };
         // The status is returned directly. A tone offset that is valid for one spacing but not the
         // other is detected by the service, which reports it through this status.
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNPUSCHTones(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNPUSCHTones(request).Status;
     }
 
     /// <summary>
@@ -174,8 +168,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 NumberOfComponentCarriers = numberOfComponentCarriers,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNumberOfComponentCarriers(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNumberOfComponentCarriers(request).Status;
     }
 
     /// <summary>
@@ -194,8 +187,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 NumberOfDutAntennas = numberOfDutAntennas,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNumberOfDUTAntennas(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNumberOfDUTAntennas(request).Status;
     }
 
     /// <summary>
@@ -214,8 +206,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 NumberOfPdschChannels = numberOfPdschChannels,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNumberOfPDSCHChannels(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNumberOfPDSCHChannels(request).Status;
     }
 
     /// <summary>
@@ -234,8 +225,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 NumberOfResourceBlockClusters = numberOfResourceBlockClusters,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNumberOfPUSCHResourceBlockClusters(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNumberOfPUSCHResourceBlockClusters(request).Status;
     }
 
     /// <summary>
@@ -254,8 +244,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 NumberOfSubblocks = numberOfSubblocks,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNumberOfSubblocks(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgNumberOfSubblocks(request).Status;
     }
 
     /// <summary>
@@ -274,8 +263,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 PbchPower = pbchPower,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPBCH(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPBCH(request).Status;
     }
 
     /// <summary>
@@ -306,8 +294,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 Power = power,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPCFICH(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPCFICH(request).Status;
     }
 
     /// <summary>
@@ -326,8 +313,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 PdcchPower = pdcchPower,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPDCCH(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPDCCH(request).Status;
     }
 
     /// <summary>
@@ -352,8 +338,7 @@ internal static partial class RFmxLteMXGrpcMethods
             };
         // Errors in the allocation string or the modulation value are reported only through the
         // returned status.
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPDSCH(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPDSCH(request).Status;
     }
 
     /// <summary>
@@ -378,8 +363,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 Power = power,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPHICH(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPHICH(request).Status;
     }
 
     /// <summary>
@@ -404,8 +388,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 ModulationType = modulationType,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPSSCHModulationType(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPSSCHModulationType(request).Status;
     }
 
     /// <summary>
@@ -426,8 +409,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 NumberOfResourceBlocks = numberOfResourceBlocks,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPSSCHResourceBlocks(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPSSCHResourceBlocks(request).Status;
     }
 
     /// <summary>
@@ -456,8 +438,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 ModulationTypeRaw = modulationType,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPUSCHModulationType(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPUSCHModulationType(request).Status;
     }
 
     /// <summary>
@@ -478,8 +459,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 NumberOfResourceBlocks = numberOfResourceBlocks,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPUSCHResourceBlocks(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgPUSCHResourceBlocks(request).Status;
     }
 
     /// <summary>
@@ -498,8 +478,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 ReferenceLevel = referenceLevel,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgReferenceLevel(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgReferenceLevel(request).Status;
     }
 
     /// <summary>
@@ -531,8 +510,7 @@ internal static partial class RFmxLteMXGrpcMethods
             };
         // The status covers the whole RF configuration. A single failure code does not identify
         // which of the three values the service rejected.
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgRF(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgRF(request).Status;
     }
 
     /// <summary>
@@ -551,8 +529,7 @@ internal static partial class RFmxLteMXGrpcMethods
                 TransmitAntennaToAnalyze = transmitAntennaToAnalyze,
                 
             };
-        var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgTransmitAntennaToAnalyze(request);
-        return response.Status;
+        return sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.VelroDor.VelroDor.VelroDorClient>().CfgTransmitAntennaToAnalyze(request).Status;
     }
 
     /// <summary>
