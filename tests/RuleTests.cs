@@ -10,7 +10,7 @@ using static NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods;
 namespace NationalInstruments.RFmx.LteGrpc.Tests
 {
     /// <summary>
-    /// The rules at the end of JOBS.md that every job rests on.
+    /// The rules that every wrapper rests on: statuses, transport failures and null arguments.
     /// </summary>
     [Collection(nameof(StandIn))]
     public class RuleTests

@@ -5,14 +5,15 @@ using static NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods;
 namespace NationalInstruments.RFmx.LteGrpc.Tests
 {
     /// <summary>
-    /// Jobs 1 to 6 of JOBS.md, each through the wrappers on a real channel to the stand-in.
+    /// Sessions, attributes, errors, measurement control, triggers and user waveforms, each through
+    /// the wrappers on a real channel to the stand-in.
     /// </summary>
     [Collection(nameof(StandIn))]
-    public class SessionJobTests
+    public class SessionTests
     {
         private readonly StandIn standIn;
 
-        public SessionJobTests(StandIn standIn)
+        public SessionTests(StandIn standIn)
         {
             this.standIn = standIn;
         }

@@ -5,15 +5,15 @@ using static NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods;
 namespace NationalInstruments.RFmx.LteGrpc.Tests
 {
     /// <summary>
-    /// Jobs 7 to 9 of JOBS.md: every argument reaches the stand-in in its own field.
+    /// Signal setup: every argument reaches the stand-in in its own field.
     /// </summary>
     [Collection(nameof(StandIn))]
-    public class SetupJobTests
+    public class SignalSetupTests
     {
         private const string Selector = "subblock0/carrier0";
         private readonly StandIn standIn;
 
-        public SetupJobTests(StandIn standIn)
+        public SignalSetupTests(StandIn standIn)
         {
             this.standIn = standIn;
         }

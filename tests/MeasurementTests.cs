@@ -6,17 +6,17 @@ using static NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods;
 namespace NationalInstruments.RFmx.LteGrpc.Tests
 {
     /// <summary>
-    /// Jobs 10 to 18 of JOBS.md. The stand-in fills reply field n with n, a repeated field n with
-    /// {10n, 10n + 1} (complex: 10n - 10ni, ...) and each actual array size with 2, so every out
-    /// parameter shows which field it was copied from.
+    /// Each measurement is configured and its results fetched. The stand-in fills reply field n
+    /// with n, a repeated field n with {10n, 10n + 1} (complex: 10n - 10ni, ...) and each actual
+    /// array size with 2, so every out parameter shows which field it was copied from.
     /// </summary>
     [Collection(nameof(StandIn))]
-    public class MeasurementJobTests
+    public class MeasurementTests
     {
         private const string Selector = "subblock0/carrier0";
         private readonly StandIn standIn;
 
-        public MeasurementJobTests(StandIn standIn)
+        public MeasurementTests(StandIn standIn)
         {
             this.standIn = standIn;
         }
